@@ -1,0 +1,4 @@
+using UnityEngine;
+public class next : MonoBehaviour {
+	public int item;
+}
