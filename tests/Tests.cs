@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -8,6 +9,7 @@ public class Tests {
 	public void Crowd () {
 		Animation[] fans = Program.Crowd (100).GetComponentsInChildren<Animation> ();
 		Assert.All (fans, f => { Assert.Equal (WrapMode.Loop, f.wrapMode); Assert.InRange (f[f.playing].time, 0f, 3f); });
+		Assert.Equal (5, fans.Select (f => f.playing).Distinct ().Count ());
 	}
 
 	[Fact]

@@ -8,7 +8,7 @@ public class Audience : MonoBehaviour {
 
         foreach (Animation showAnim in Anims) {
             // Every Animation needs a clip with the chosen name, or the indexer below fails.
-            string n = names[Random.Range(0, 4)];
+            string n = names[Random.Range(0, names.Length)];
             showAnim.wrapMode = WrapMode.Loop;
             showAnim.GetComponent<Animation>().CrossFade(n);
             // A random 0–3 second offset keeps spectators out of sync.
