@@ -39,7 +39,6 @@ namespace UnityEngine {
 	public enum Color { clear, red, green, blue, white, black }
 	public class Material { public Color color; }
 	public class Renderer : Component { public Material sharedMaterial; }
-	public static class Mathf { public static int Abs (int value) => Math.Abs (value); }
 	public static class Random {
 		static System.Random random = new ();
 		public static int Range (int min, int max) => random.Next (min, max);

@@ -21,7 +21,7 @@ public class Tests {
 		menu.imagechooser ();
 		Assert.True (menu.batchoose.activeSelf && !menu.play.activeSelf);
 		Assert.Equal ((Color.red, Color.clear), (image.color, bat.color));
-		foreach (Color c in new[] { Color.red, Color.green, Color.blue, Color.white, Color.black, Color.red }) {
+		foreach (Color c in new[] { Color.red, Color.black, Color.white, Color.blue, Color.green, Color.red }) {
 			p.clk ();
 			Assert.Equal ((c, c), (image.color, bat.color));
 		}

@@ -8,9 +8,9 @@ public class prev : MonoBehaviour {
 	public void clk () {
 	rend = colorcooser.GetComponent<Renderer>();
 
-	// Reads nx's counter before decrementing it; Abs keeps the index within 0..4 once the counter
-	// goes negative, e.g. -7 gives 2 (blue).
-	item=(Mathf.Abs(nx.item--)%5);
+	// Reads nx's counter before decrementing it; wraps the index to 0..4 once the counter
+	// goes negative, e.g. -7 gives 3 (white).
+	item=((nx.item--%5+5)%5);
 	if (item==0)
 		{
 			image1.GetComponent<Image>().color = Color.red;
